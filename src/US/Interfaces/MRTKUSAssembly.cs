@@ -1,0 +1,2295 @@
+using System;
+using Norvatro.MailRoomToolKit.Implementation;
+using Norvatro.MailRoomToolKit.US.Implementation;
+
+namespace Norvatro.MailRoomToolKit.US.Interfaces
+{
+	/// <summary>
+	/// This wraps the bulk presort COM engine. A task is begun with PrepareTask, given settings and
+	/// address blocks, sorted with DoSort, and then reported or read back. Every engine failure,
+	/// and every argument error raised here, leaves as the exception produced by
+	/// USException.InterpretException.
+	/// </summary>
+	public sealed class PRESORTAssembly
+	{
+		/// <summary>
+		/// The COM object is created once in the constructor and used by every call on this
+		/// instance. It is never released here.
+		/// </summary>
+		private IMRTKUSPresort m_Impl;
+		/// <summary>
+		/// This is the last output field list accepted by SetProperty. Retrieve needs it to
+		/// interpret blocks that come back from the engine.
+		/// </summary>
+		private USAddressFieldList m_outputFieldList;
+		
+		public PRESORTAssembly()
+		{
+			try
+			{
+				// This is the class id of the presort engine. Type.GetTypeFromCLSID yields a type
+				// even when nothing is registered for it, so a missing engine only shows up when
+				// CreateInstance fails. That failure, like a failed cast to IMRTKUSPresort, is
+				// passed through InterpretException.
+				Guid guidClass = new Guid("D33FE37A-166C-4b53-A5A8-37B97E628A5D");
+				m_Impl = (IMRTKUSPresort)Activator.CreateInstance(Type.GetTypeFromCLSID(guidClass));
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		/// <summary>
+		/// This starts a presort task. It must run before blocks are sent, because it also sets the
+		/// delimiters that Send and Retrieve rely on.
+		/// </summary>
+		public void PrepareTask()
+		{
+			try
+			{
+				this.m_Impl.PrepareTask();
+				// The field and record delimiters are set to the control characters U+001F and
+				// U+001E right after the engine's own PrepareTask call. That way they are the
+				// values in force for later Send and Retrieve calls. Calling the engine's
+				// SetProperty before PrepareTask would leave the delimiters subject to whatever
+				// PrepareTask does.
+				this.SetProperty(BlockDelimiters.FieldDelim, '\u001F'.ToString());
+				this.SetProperty(BlockDelimiters.RecordDelim, '\u001E'.ToString());
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void EndTask()
+		{
+			try
+			{
+				this.m_Impl.EndTask();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void ShowPresortWizard()
+		{
+			try
+			{
+				this.m_Impl.ShowPresortWizard();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void ValidateProperties()
+		{
+			try
+			{
+				this.m_Impl.ValidateProperties();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void AbortTask()
+		{
+			try
+			{
+				this.m_Impl.AbortTask();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public string GetProperty(USProperties.Presort presortPropertyId)
+		{
+			// The Presort and CASS enums are cast to int and share a single id space at the
+			// engine. The int overload gets its field-list handling purely from the numeric value,
+			// whichever enum it came from.
+			return GetProperty((int)presortPropertyId);
+		}
+
+		public string GetProperty(USProperties.CASS cassPropertyId)
+		{
+			return GetProperty((int)cassPropertyId);
+		}
+
+		/// <summary>
+		/// This is the central getter. The engine's value always comes back as a string, and the
+		/// field-list ids are converted to the library's form.
+		/// </summary>
+		public string GetProperty(int presortPropertyId)
+		{
+			string t_val = null;
+
+			try
+			{
+				// The engine's value is turned into text with ToString before any conversion. If
+				// the engine returns null, the resulting NullReferenceException is handed to
+				// InterpretException like any engine error.
+				t_val = this.m_Impl.GetProperty(presortPropertyId).ToString();
+				switch(presortPropertyId)
+				{
+					// These two ids are stored at the engine as field-list strings. Both are
+					// mapped back into the library's form, which mirrors the two cases that
+					// SetProperty converts on the way in.
+					case (int)USProperties.Presort.DoCASSProcessing:
+					case (int)USProperties.Presort.OutputFieldList:
+						t_val = Util.FieldListCOMtoEnum_US(t_val);
+						break;
+					default:
+						break;
+				}
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+
+			return t_val;
+		}
+
+		public void SetProperty(USProperties.Presort presortPropertyId, object val)
+		{
+			// This goes through the int overload, so field-list checks apply here by numeric value
+			// too.
+			SetProperty((int)presortPropertyId, val);
+		}
+
+		public void SetProperty(USProperties.CASS cassPropertyId, object val)
+		{
+			SetProperty((int)cassPropertyId, val);
+		}
+
+		/// <summary>
+		/// This is the central setter. OutputFieldList and DoCASSProcessing accept only a
+		/// USAddressFieldList and are sent as its COM string. Any other id passes its value
+		/// straight through, apart from the ObjectToString step.
+		/// </summary>
+		public void SetProperty(int presortPropertyId, object val)
+		{
+			try
+			{
+				switch(presortPropertyId)
+				{
+					case (int)USProperties.Presort.OutputFieldList:
+						// The stored output field list is overwritten before the type check. A
+						// call with a value of the wrong type, or null, leaves m_outputFieldList
+						// null even though an ArgumentException is thrown. A later Retrieve then
+						// loads with a null field list.
+						this.m_outputFieldList = val as USAddressFieldList;
+						if(this.m_outputFieldList == null)
+						{
+							// This is thrown inside the try block, so the caller sees it only
+							// after USException.InterpretException has handled it, not as a bare
+							// ArgumentException.
+							throw new ArgumentException("Argument must of of type 'USAddressFieldList'", "val");
+						}
+						// The engine is never given the USAddressFieldList object itself. It only
+						// ever sees the string from ToStringForCOM, which GetProperty turns back
+						// with Util.FieldListCOMtoEnum_US.
+						val = this.m_outputFieldList.ToStringForCOM();
+						break;
+					case ((int)USProperties.Presort.DoCASSProcessing):
+						// The input field list for DoCASSProcessing is converted but not kept.
+						// Only the output list is held, because Retrieve needs it to split the
+						// returned block into fields.
+						USAddressFieldList inputFieldList = val as USAddressFieldList;
+						if(inputFieldList == null)
+						{
+							throw new ArgumentException("Argument must of of type 'USAddressFieldList'", "val");
+						}
+						val = inputFieldList.ToStringForCOM();
+						break;
+					default:
+						break;
+				}
+				// Every value, whether converted field list or plain setting, goes through
+				// Util.ObjectToString. So the engine always receives its SetProperty value from
+				// this one conversion.
+				val = Util.ObjectToString(val);
+				this.m_Impl.SetProperty(presortPropertyId, val);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public void Send(USAddressRecordBlock addressBlock)
+		{
+			try
+			{
+				// The null check sits inside the try, so a null block also comes out through
+				// InterpretException.
+				if(addressBlock == null)
+				{
+					throw new ArgumentNullException("addressBlock");
+				}
+				// The block is serialised with ToStringForCOM. It depends on the delimiters that
+				// PrepareTask set on the engine.
+				string addressBlockString = addressBlock.ToStringForCOM();
+				this.m_Impl.SendV(addressBlockString);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void DoSort()
+		{
+			try
+			{
+				this.m_Impl.DoSort();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public string GetPropertySummary(USProperties.Presort presortPropertyId)
+		{
+			return GetPropertySummary((int)presortPropertyId);
+		}
+
+		public string GetPropertySummary(USProperties.CASS cassPropertyId)
+		{
+			return GetPropertySummary((int)cassPropertyId);
+		}
+
+		/// <summary>
+		/// The engine's summary text is returned as is, with no field-list conversion, unlike
+		/// GetProperty.
+		/// </summary>
+		public string GetPropertySummary(int presortPropertyId)
+		{
+			try
+			{
+				return this.m_Impl.GetPropertySummary(presortPropertyId);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		/// <summary>
+		/// The report id is cast to int. Printer name and dialog flag are passed through unchanged,
+		/// and empty or null names are left to the engine.
+		/// </summary>
+		public void PrintReport(USReports.Presort mrtkReportId, string printerName, bool showPrintSetupDialog)
+		{
+			PrintReport((int)mrtkReportId, printerName, showPrintSetupDialog);
+		}
+		
+		public void PrintReport(int mrtkReportId, string printerName, bool showPrintSetupDialog)
+		{
+			try
+			{
+				this.m_Impl.PrintReport(mrtkReportId, printerName, showPrintSetupDialog);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public void PreviewReport(USReports.Presort mrtkReportId)
+		{
+			PreviewReport((int)mrtkReportId);
+		}
+		
+		public void PreviewReport(int mrtkReportId)
+		{
+		
+			try
+			{
+				this.m_Impl.PreviewReport(mrtkReportId);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void PrintPresortReports()
+		{
+			try
+			{
+				this.m_Impl.PrintPresortReports();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void PreviewPresortReports()
+		{
+			try
+			{
+				this.m_Impl.PreviewPresortReports();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public USAddressRecordBlock Retrieve()
+		{
+			try
+			{
+				// The raw block from RetrieveV is split using the field list last passed through
+				// SetProperty(OutputFieldList). If that property was never set through this
+				// wrapper, Load receives null.
+				string t_addressBlock = this.m_Impl.RetrieveV();
+				USAddressRecordBlock addressBlock = new USAddressRecordBlock();
+				// The same m_outputFieldList is used for every Retrieve call until OutputFieldList
+				// is set again.
+				addressBlock.Load(t_addressBlock, this.m_outputFieldList);
+				return addressBlock;
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		public string SaveReportAsPDF(USReports.Presort mrtkReportId, string fileName, int fileOption)
+		{
+			return SaveReportAsPDF((int)mrtkReportId, fileName, fileOption);
+		}
+
+		/// <summary>
+		/// The file name and the fileOption integer go to the engine unchanged. The engine's
+		/// returned string is handed back without inspection.
+		/// </summary>
+		public string SaveReportAsPDF(int mrtkReportId, string fileName, int fileOption)
+		{
+			try
+			{
+				return this.m_Impl.SaveReportAsPDF(mrtkReportId, fileName, fileOption);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+
+		/// <summary>
+		/// This wraps the engine's SaveReportsAsPDF, which has a different name from this method.
+		/// </summary>
+		public string SavePresortReportsAsPDF(string fileName, int fileOption)
+		{
+			try
+			{
+				return this.m_Impl.SaveReportsAsPDF(fileName, fileOption);
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	}
+	
+	/// <summary>
+	/// This wraps the single-address COM engine. Inputs are set through the address properties, an
+	/// operation such as CheckAddress or ParseAddress is run, and the read-only properties then
+	/// report what the engine produced for that address. Each property access is a separate COM
+	/// call, and failures go through InterpretException.
+	/// </summary>
+	public sealed class ZIPAssembly
+	{
+		/// <summary>
+		/// The COM object is created once in the constructor and shared by every property and
+		/// method of this instance.
+		/// </summary>
+		private IMRTKUSSingle m_Impl;
+
+		public ZIPAssembly()
+		{
+			
+			try
+			{
+				// This is the class id of the single-address engine. A missing registration or a
+				// failed cast to IMRTKUSSingle surfaces from this constructor as an interpreted
+				// exception.
+				Guid guidClass = new Guid("E1DD1DB5-CEAD-4c36-B2E1-EDEC0DA4C1AC");
+				m_Impl = (IMRTKUSSingle)Activator.CreateInstance(Type.GetTypeFromCLSID(guidClass));
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		/// <summary>
+		/// This resets the engine's address state. Output properties are then expected to be read
+		/// only after a new operation has run.
+		/// </summary>
+		public void ClearAddress()
+		{
+			try
+			{
+				this.m_Impl.ClearAddress();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void ParseAddress()
+		{
+			try
+			{
+				this.m_Impl.ParseAddress();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void CheckAddress()
+		{
+			try
+			{
+				this.m_Impl.CheckAddress();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void PrepareTask()
+		{
+			try
+			{
+				this.m_Impl.PrepareTask();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void EndTask()
+		{
+			try
+			{
+				this.m_Impl.EndTask();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		/// <summary>
+		/// The engine's boolean is returned unchanged. Its meaning is decided by the engine.
+		/// </summary>
+		public bool BrowseAddress()
+		{
+			try
+			{
+				return this.m_Impl.BrowseAddress();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public void BuildAddress()
+		{
+			try
+			{
+				this.m_Impl.BuildAddress();
+			}
+			catch(Exception exc)
+			{
+				throw USException.InterpretException(exc);
+			}
+		}
+	
+		public string ErrorCodeString
+		{
+			get
+			{
+				try
+				{
+					// The getter always passes true to get_ErrorCodeString. No caller of this
+					// wrapper can request the other form.
+					return this.m_Impl.get_ErrorCodeString(true);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// AssignLOT and the other settable flags change engine options, not the current address.
+		/// They take effect on the next operation that uses them.
+		/// </summary>
+		public bool AssignLOT
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AssignLOT();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AssignLOT(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// ZipCoded, Plus4Coded and CarrtCoded are read-only and reflect the last operation the
+		/// engine performed.
+		/// </summary>
+		public bool ZipCoded
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_ZipCoded();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool Plus4Coded
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Plus4Coded();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool CarrtCoded
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CarrtCoded();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string BusinessName
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_BusinessName();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_BusinessName(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string Urbanization
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Urbanization();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_Urbanization(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string AddressLine1
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AddressLine1();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AddressLine1(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string AddressLine2
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AddressLine2();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AddressLine2(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string City
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_City();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_City(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string State
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_State();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_State(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string ZipCode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_ZipCode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_ZipCode(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CarrierRoute
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CarrierRoute();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_CarrierRoute(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CityStateZip
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CityStateZip();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_CityStateZip(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string LOTNumber
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_LOTNumber();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string DeliveryPointCheckDigit
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DeliveryPointCheckDigit();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// This is an int here, while CountyFIPSCode is returned as a string. Both come straight
+		/// from the engine without conversion.
+		/// </summary>
+		public int CountyCode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CountyCode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CountyName
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CountyName();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string PrimaryNumber
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PrimaryNumber();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PrimaryNumber(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string PreDirectional
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PreDirectional();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PreDirectional(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string Street
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Street();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_Street(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string PostDirectional
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PostDirectional();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PostDirectional(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string Suffix
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Suffix();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_Suffix(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string UnitDesignator
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UnitDesignator();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UnitDesignator(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string UnitNumber
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UnitNumber();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UnitNumber(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// The property is named ErrorCode but reads get_ErrorCodes from the engine. It is the
+		/// numeric counterpart of ErrorCodeString.
+		/// </summary>
+		public int ErrorCode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_ErrorCodes();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// The engine returns this as an int, not a DateTime, and it is passed on without
+		/// conversion.
+		/// </summary>
+		public int CASSDate
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CASSDate();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string ExtraInfo
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_ExtraInfo();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string DPBarcodeString
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPBarcodeString();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool MatchedToDefault
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_MatchedToDefault();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string RecordType
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_RecordType();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// The server value is handed to the engine unchanged. Its format is defined there.
+		/// </summary>
+		public string MailRoomServer
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_MailRoomServer();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_MailRoomServer(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// This is passed straight to the engine. Whether dialogs appear is decided by the engine.
+		/// </summary>
+		public bool SilentMode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_SilentMode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_SilentMode(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool LACS
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_LACS();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string PMB
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PMB();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// This lets the whole address be set or read as one block string instead of through the
+		/// separate line properties. How the two views interact is up to the engine.
+		/// </summary>
+		public string AddressBlock
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AddressBlock();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AddressBlock(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool EWS
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_EWS();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool UseDPV
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UseDPV();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UseDPV(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string DPVFootnotes
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVFootnotes();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool DPVCoded
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVCoded();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool DPVIsCMRA
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVIsCMRA();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string DPVIndicator
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVIndicator();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Setting this changes how the engine reports a DPV failure on later checks.
+		/// </summary>
+		public bool DPVFailureAsError
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVFailureAsError();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_DPVFailureAsError(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string DPVLocation
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVLocation();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_DPVLocation(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool AssignRDI
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AssignRDI();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AssignRDI(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool IsResidence
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_IsResidence();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// The integer option properties from here on pass values through unchanged. Range
+		/// checking, if any, happens in the engine, and a rejected value arrives as an interpreted
+		/// exception.
+		/// </summary>
+		public int AddressInputPreference
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_AddressInputPreference();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_AddressInputPreference(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int PrimaryAddressOutput
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PrimaryAddressOutput();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PrimaryAddressOutput(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int UnitOutput
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UnitOutput();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UnitOutput(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int PMBOutput
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PMBOutput();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PMBOutput(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int FirmOutput
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_FirmOutput();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_FirmOutput(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int PreDirectionalFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PreDirectionalFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PreDirectionalFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int SuffixFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_SuffixFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_SuffixFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int PostDirectionalFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_PostDirectionalFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_PostDirectionalFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int UnitDesignatorFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UnitDesignatorFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UnitDesignatorFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int CityFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CityFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_CityFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int Casing
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Casing();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_Casing(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool KeepAliasAddress
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_KeepAliasAddress();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_KeepAliasAddress(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool KeepNonMailingCity
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_KeepNonMailingCity();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_KeepNonMailingCity(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool KeepExtraPrimaryData
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_KeepExtraPrimaryData();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_KeepExtraPrimaryData(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool UpdateUncorrectedCityStZip
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UpdateUncorrectedCityStZip();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UpdateUncorrectedCityStZip(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int RuralRouteFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_RuralRouteFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_RuralRouteFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public int HighwayContractFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_HighwayContractFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_HighwayContractFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+
+		public int POBoxFormat
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_POBoxFormat();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_POBoxFormat(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CongressionalDistrict
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CongressionalDistrict();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CountyFIPSCode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CountyFIPSCode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool ApplyCasingBusiness
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_ApplyCasingBusiness();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_ApplyCasingBusiness(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool UseLACS
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UseLACS();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UseLACS(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string LACSFootnote
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_LACSFootnote();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public bool UseGeocode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UseGeocode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UseGeocode(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		/// <summary>
+		/// Latitude and Longitude are strings exactly as the engine gives them, with no numeric
+		/// parsing here.
+		/// </summary>
+		public string Latitude
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Latitude();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string Longitude
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_Longitude();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string GeocodeFootnote
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_GeocodeFootnote();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string MSACode
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_MSACode();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CensusTract
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CensusTract();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string CensusBlock
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_CensusBlock();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	
+		public string LACSIndicator
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_LACSIndicator();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This is an option flag like UseDPV. It is read and written on the engine on every access
+		/// and not cached here.
+		/// </summary>
+		public bool DPVResolveMultipleResponse
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_DPVResolveMultipleResponse();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_DPVResolveMultipleResponse(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+
+		public bool UseSuiteLink
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_UseSuiteLink();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+			set
+			{
+				try
+				{
+					this.m_Impl.set_UseSuiteLink(value);
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+		
+		public string SuiteLinkFootnote
+		{
+			get
+			{
+				try
+				{
+					return this.m_Impl.get_SuiteLinkFootnote();
+				}
+				catch(Exception exc)
+				{
+					throw USException.InterpretException(exc);
+				}
+			}
+		}
+	}
+}
