@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace Norvatro.MailRoomToolKit.Implementation
@@ -8,6 +10,31 @@ namespace Norvatro.MailRoomToolKit.Implementation
 
         private Util()
         {
+        }
+
+        /// <summary>
+        /// Returns the registered COM class of the id where the runtime has COM registration.
+        /// Where it has none, returns the class with that [Guid] in an already loaded assembly
+        /// that references this library, or null when no such class is loaded.
+        /// </summary>
+        internal static Type GetTypeFromCLSID(Guid clsid)
+        {
+            Type comType = Type.GetTypeFromCLSID(clsid);
+            if (comType != null)
+                return comType;
+
+            string libraryName = typeof(Util).Assembly.GetName().Name;
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (Array.Find(assembly.GetReferencedAssemblies(), a => a.Name == libraryName) == null)
+                    continue;
+                foreach (Type type in assembly.GetTypes())
+                {
+                    if (type.IsDefined(typeof(GuidAttribute), false) && type.GUID == clsid)
+                        return type;
+                }
+            }
+            return null;
         }
 
         /// <summary>

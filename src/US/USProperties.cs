@@ -222,6 +222,16 @@ namespace Norvatro.MailRoomToolKit.US
 				201,
 
 			/// <summary>
+			/// The field list of the records sent in; the layout of the blocks returned.
+			/// </summary>
+			ProtectedDataFieldList = SETTINGS_FIELD_LIST_IN,
+
+			/// <summary>
+			/// The output field list.
+			/// </summary>
+			OutputAddressFieldList = SETTINGS_FIELD_LIST_OUT,
+
+			/// <summary>
 			/// The name of the mailroom ini file (COM connection only)
 			/// </summary>
 			SETTINGS_INI_FILE_NAME =
@@ -764,6 +774,14 @@ namespace Norvatro.MailRoomToolKit.US
 			/// </summary>
 			SETTINGS_FIELD_LIST_OUT = 201,
 			/// <summary>
+			/// The field list of the records sent in.
+			/// </summary>
+			DoCASSProcessing = SETTINGS_FIELD_LIST_IN,
+			/// <summary>
+			/// The field list of the records retrieved.
+			/// </summary>
+			OutputFieldList = SETTINGS_FIELD_LIST_OUT,
+			/// <summary>
 			/// The name of the mailroom ini file (COM connection only).
 			/// </summary>
 			SETTINGS_INI_FILE_NAME = 150,
@@ -865,6 +883,16 @@ namespace Norvatro.MailRoomToolKit.US
 			/// </summary>
 			SETTINGS_FIELD_LIST_OUT =
 				201,
+
+			/// <summary>
+			/// The field list of the records sent in; the layout of the blocks returned.
+			/// </summary>
+			ProtectedDataFieldList = SETTINGS_FIELD_LIST_IN,
+
+			/// <summary>
+			/// The output field list.
+			/// </summary>
+			OutputAddressFieldList = SETTINGS_FIELD_LIST_OUT,
 
 			/// <summary>
 			/// The name of the mailroom ini file (COM connection only)

@@ -1,4 +1,5 @@
 using System;
+using Norvatro.MailRoomToolKit.Implementation;
 using Norvatro.MailRoomToolKit.US.Implementation;
 
 namespace Norvatro.MailRoomToolKit.US.Interfaces
@@ -37,7 +38,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
                 // A failure here, such as a missing registration or a failed cast to
                 // IMRTKUSAddressBrowser, is rethrown as USException, so callers only need to catch
                 // that one type.
-                m_Impl = (IMRTKUSAddressBrowser)Activator.CreateInstance(Type.GetTypeFromCLSID(clsid));												
+                m_Impl = (IMRTKUSAddressBrowser)Activator.CreateInstance(Util.GetTypeFromCLSID(clsid));												
 			}
 			catch(Exception e)
 			{

@@ -34,7 +34,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
                 System.Guid cass_guid = new Guid("DBA569A7-DF47-4a51-8E86-BE373B3A26CF");
                 // Fails here, inside the try, when the component is not registered on the machine,
                 // so the caller gets the translated exception.
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSBatch)Activator.CreateInstance(System.Type.GetTypeFromCLSID(cass_guid));
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSBatch)Activator.CreateInstance(Util.GetTypeFromCLSID(cass_guid));
             }
             catch(Exception e)
             {

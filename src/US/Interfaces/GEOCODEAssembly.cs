@@ -1,4 +1,5 @@
 using System;
+using Norvatro.MailRoomToolKit.Implementation;
 using Norvatro.MailRoomToolKit.US.Implementation;
 
 namespace Norvatro.MailRoomToolKit.US.Interfaces
@@ -19,7 +20,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
             try
             {
                 System.Guid geocode_guid = new Guid("C3610404-F4FD-4703-ACF0-581F9F3521FD");
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSGeocode)Activator.CreateInstance(System.Type.GetTypeFromCLSID(geocode_guid));
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSGeocode)Activator.CreateInstance(Util.GetTypeFromCLSID(geocode_guid));
             }
             catch(Exception e)
             {

@@ -24,7 +24,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
             try
             {
                 System.Guid move_guid = new Guid("52E6228C-4E1D-49b4-B0A1-D788FD856EF2");
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSMove)Activator.CreateInstance(System.Type.GetTypeFromCLSID(move_guid));
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSMove)Activator.CreateInstance(Util.GetTypeFromCLSID(move_guid));
             }
             catch(Exception e)
             {

@@ -32,7 +32,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				// CreateInstance fails. That failure, like a failed cast to IMRTKUSPresort, is
 				// passed through InterpretException.
 				Guid guidClass = new Guid("D33FE37A-166C-4b53-A5A8-37B97E628A5D");
-				m_Impl = (IMRTKUSPresort)Activator.CreateInstance(Type.GetTypeFromCLSID(guidClass));
+				m_Impl = (IMRTKUSPresort)Activator.CreateInstance(Util.GetTypeFromCLSID(guidClass));
 			}
 			catch(Exception exc)
 			{
@@ -428,7 +428,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				// failed cast to IMRTKUSSingle surfaces from this constructor as an interpreted
 				// exception.
 				Guid guidClass = new Guid("E1DD1DB5-CEAD-4c36-B2E1-EDEC0DA4C1AC");
-				m_Impl = (IMRTKUSSingle)Activator.CreateInstance(Type.GetTypeFromCLSID(guidClass));
+				m_Impl = (IMRTKUSSingle)Activator.CreateInstance(Util.GetTypeFromCLSID(guidClass));
 			}
 			catch(Exception exc)
 			{

@@ -19,7 +19,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
             try
             {
                 System.Guid name_guid = new Guid("780E14B3-1FAC-439d-BB88-2F20F48B9777");
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSName)Activator.CreateInstance(System.Type.GetTypeFromCLSID(name_guid));
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSName)Activator.CreateInstance(Util.GetTypeFromCLSID(name_guid));
             }
             catch(Exception e)
             {

@@ -1,4 +1,5 @@
 using System;
+using Norvatro.MailRoomToolKit.Implementation;
 using Norvatro.MailRoomToolKit.US.Implementation;
 
 namespace Norvatro.MailRoomToolKit.US.Interfaces
@@ -21,7 +22,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
             {
                 // This variable is named name_guid but holds the phone component's class ID.
                 System.Guid name_guid = new Guid("FB2D180B-46CE-46df-9ABB-1AA3A918CA90");
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSPhone)Activator.CreateInstance(System.Type.GetTypeFromCLSID(name_guid));
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSPhone)Activator.CreateInstance(Util.GetTypeFromCLSID(name_guid));
             }
             catch(Exception e)
             {
