@@ -122,20 +122,11 @@ namespace Norvatro.MailRoomToolKit.Stubs
 		public void CheckGeocode()
 		{
 			string[] centroid;
-			if (Centroids.TryGetValue(Text("ZipCode"), out centroid))
-			{
-				m_values["Latitude"] = centroid[0];
-				m_values["Longitude"] = centroid[1];
-				m_values["CountyFIPSCode"] = centroid[2];
-				m_values["Footnotes"] = "";
-			}
-			else
-			{
-				m_values["Latitude"] = "";
-				m_values["Longitude"] = "";
-				m_values["CountyFIPSCode"] = "";
-				m_values["Footnotes"] = "ZIP code " + Text("ZipCode") + " is unknown";
-			}
+			bool known = Centroids.TryGetValue(Text("ZipCode"), out centroid);
+			m_values["Latitude"] = known ? centroid[0] : "";
+			m_values["Longitude"] = known ? centroid[1] : "";
+			m_values["CountyFIPSCode"] = known ? centroid[2] : "";
+			m_values["Footnotes"] = known ? "" : "ZIP code " + Text("ZipCode") + " is unknown";
 		}
 
 		public void ClearGeocode()
@@ -190,8 +181,8 @@ namespace Norvatro.MailRoomToolKit.Stubs
 			bool inArea = false;
 			foreach (Filter filter in m_filters)
 			{
-				bool inside = filter.Center != null && filter.MinDistance <= Miles(filter.Center, point)
-					&& Miles(filter.Center, point) <= filter.MaxDistance;
+				double miles = filter.Center == null ? double.NaN : Miles(filter.Center, point);
+				bool inside = filter.MinDistance <= miles && miles <= filter.MaxDistance;
 				if (filter.Kind == FilterKind.Exclude && inside)
 					return false;
 				if (filter.Kind == FilterKind.Intersect && !inside)
