@@ -97,8 +97,7 @@ namespace Norvatro.MailRoomToolKit.Stubs
 
 		public void ParseAddress()
 		{
-			foreach (KeyValuePair<string, string> part in AddressParser.ParseStreet(Text("AddressLine1")))
-				m_values[part.Key] = part.Value;
+			HoldAll(AddressParser.ParseStreet(Text("AddressLine1")));
 		}
 
 		public bool HaveMoreResults

@@ -2,7 +2,6 @@
 // It holds every value it is given, parses and builds address lines, and checks only the form of
 // the ZIP code: it has no address data.
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using Norvatro.MailRoomToolKit.US.Implementation;
@@ -22,16 +21,10 @@ namespace Norvatro.MailRoomToolKit.Stubs
 		/// </summary>
 		public void ParseAddress()
 		{
-			List<Dictionary<string, string>> parsed = new List<Dictionary<string, string>>();
 			if (Text("AddressLine1").Length > 0)
-				parsed.Add(AddressParser.ParseStreet(Text("AddressLine1")));
+				HoldAll(AddressParser.ParseStreet(Text("AddressLine1")));
 			if (Text("CityStateZip").Length > 0)
-				parsed.Add(AddressParser.ParseLastLine(Text("CityStateZip")));
-			foreach (Dictionary<string, string> parts in parsed)
-			{
-				foreach (KeyValuePair<string, string> part in parts)
-					m_values[part.Key] = part.Value;
-			}
+				HoldAll(AddressParser.ParseLastLine(Text("CityStateZip")));
 		}
 
 		public void BuildAddress()

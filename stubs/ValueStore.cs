@@ -41,6 +41,12 @@ namespace Norvatro.MailRoomToolKit.Stubs
 			m_values[Key(name)] = val;
 		}
 
+		protected void HoldAll(Dictionary<string, string> values)
+		{
+			foreach (KeyValuePair<string, string> val in values)
+				m_values[val.Key] = val.Value;
+		}
+
 		public void PrepareTask()
 		{
 		}
