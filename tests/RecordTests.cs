@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using Norvatro.MailRoomToolKit.Implementation;
 using Norvatro.MailRoomToolKit.US;
 using Xunit;
 
@@ -52,6 +54,9 @@ namespace Norvatro.MailRoomToolKit.Tests
 			Assert.Equal("", record.Fields.Get(USFields.CASS.STATE));
 			Assert.Throws<ArgumentException>(() => record.Fields.Set("CITY", "x"));
 			Assert.Equal("1 Main St,Springfield,", record.ToString());
+			DictionaryEntry[] entries = new DictionaryEntry[2];
+			record.Fields.CopyTo((Array)entries, 0);
+			Assert.Contains(entries, e => USFields.CASS.CITY.Equals(e.Key) && "Springfield" == (string)(MRTKField)e.Value);
 
 			USAddressRecordBlock block = new USAddressRecordBlock();
 			block.Add(record);

@@ -143,15 +143,14 @@ namespace Norvatro.MailRoomToolKit.Implementation
 
 		#region ICollection implementation
 		/// <summary>
-		/// The array must really be an AddressFields[], otherwise the cast throws
-		/// InvalidCastException.
+		/// Copies the DictionaryEntry pairs that the enumerator yields.
 		/// </summary>
 		public void CopyTo(Array array, int index)
 		{
-			CopyTo((AddressFields[]) array, index); 
+			m_fieldsForAddress.CopyTo(array, index); 
 		}
 
-		public void CopyTo(AddressFields[] array, int index)
+		public void CopyTo(DictionaryEntry[] array, int index)
 		{ 
 			m_fieldsForAddress.CopyTo(array, index); 
 		}

@@ -137,7 +137,7 @@ namespace Norvatro.MailRoomToolKit.Implementation
             sb.Replace("STANDARD_EXTRA", "STANDARD_EXTRA_INFORMATION");
             sb.Replace("STN_", "STATION_");
             sb.Replace("POST_DIRECTIONAL", "STREET_DIRECTION");
-            sb.Replace("BUNDLE_ID", "BUNDLE_NUMBER");
+            sb.Replace("PACKAGE_ID", "BUNDLE_NUMBER");
             sb.Replace("CONTAINER_ID", "CONTAINER_NUMBER");
 
             FieldListCOMtoEnum(ref sb);

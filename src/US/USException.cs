@@ -92,17 +92,17 @@ namespace Norvatro.MailRoomToolKit.US
         /// <returns></returns>
         protected override string ResultCodeToString(int resultCode)
         {
-            // An int not defined in USResultCode formats as its number, and negative HRESULTs
-            // start with '-'. Those are shown as hex instead; for example -2147220480 becomes
-            // "0x80040400".
-            if(((USResultCode)resultCode).ToString().IndexOf('-') == 0)
-                return String.Format("0x{0:x}" , resultCode);
-
             // The default code gets a fixed name so it reads the same whether or not USResultCode
             // defines it.
             if(resultCode == unchecked((int)0x80040400))
 				return "E_MRTK_GENERAL_FAIL";
 			
+            // An int not defined in USResultCode formats as its number, and negative HRESULTs
+            // start with '-'. Those are shown as hex instead; for example -2147220479 becomes
+            // "0x80040401".
+            if(((USResultCode)resultCode).ToString().IndexOf('-') == 0)
+                return String.Format("0x{0:x}" , resultCode);
+
 			return String.Format("{0}" , (USResultCode)resultCode);
         }
 

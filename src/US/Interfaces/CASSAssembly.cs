@@ -171,13 +171,14 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 					case (int)USProperties.CASS.ProtectedDataFieldList:
 						// Only the protected field list is remembered, because results are loaded
 						// with it. The output field list is forwarded but not kept.
-						m_outputFieldList = val as USAddressFieldList;
-						if (m_outputFieldList == null)
+						fields = val as USAddressFieldList;
+						if (fields == null)
 						{
 							throw new ArgumentException
 								("Argument must of of type 'USAddressFieldList'","val");
 						}
-						val = m_outputFieldList.ToStringForCOM();
+						m_outputFieldList = fields;
+						val = fields.ToStringForCOM();
 						break;
 					case (int)USProperties.CASS.OutputAddressFieldList:
 						fields = val as USAddressFieldList;

@@ -73,10 +73,11 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				switch(movePropertyId)
 				{
 					case (int)USProperties.CASS.ProtectedDataFieldList:
-						m_outputFieldList = val as USAddressFieldList;
-						if (m_outputFieldList == null)
+						fields = val as USAddressFieldList;
+						if (fields == null)
 							throw new ArgumentException("Argument must of of type 'USAddressFieldList'","val");
-						val = m_outputFieldList.ToStringForCOM();
+						m_outputFieldList = fields;
+						val = fields.ToStringForCOM();
 						break;
 					case (int)USProperties.CASS.OutputAddressFieldList:
 						fields = val as USAddressFieldList;

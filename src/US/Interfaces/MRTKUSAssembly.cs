@@ -183,18 +183,17 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				switch(presortPropertyId)
 				{
 					case (int)USProperties.Presort.OutputFieldList:
-						// The stored output field list is overwritten before the type check. A
-						// call with a value of the wrong type, or null, leaves m_outputFieldList
-						// null even though an ArgumentException is thrown. A later Retrieve then
-						// loads with a null field list.
-						this.m_outputFieldList = val as USAddressFieldList;
-						if(this.m_outputFieldList == null)
+						// The stored output field list is replaced only after the type check, so a
+						// call with a value of the wrong type, or null, keeps the list in force.
+						USAddressFieldList outputFieldList = val as USAddressFieldList;
+						if(outputFieldList == null)
 						{
 							// This is thrown inside the try block, so the caller sees it only
 							// after USException.InterpretException has handled it, not as a bare
 							// ArgumentException.
 							throw new ArgumentException("Argument must of of type 'USAddressFieldList'", "val");
 						}
+						this.m_outputFieldList = outputFieldList;
 						// The engine is never given the USAddressFieldList object itself. It only
 						// ever sees the string from ToStringForCOM, which GetProperty turns back
 						// with Util.FieldListCOMtoEnum_US.
