@@ -87,7 +87,7 @@ namespace Norvatro.MailRoomToolKit.US
 
         public override string ToString()
         {
-            // Readable form only; the COM exchange uses the (char)31 delimiter instead.
+            // Readable form only; the COM exchange uses FieldDelimiter instead.
             return ToString(',');
         }
         

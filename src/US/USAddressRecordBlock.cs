@@ -84,7 +84,7 @@ namespace Norvatro.MailRoomToolKit.US
         /// </summary>
         internal string ToStringForCOM()
         {
-            return this.ToString((char)31, ((char)30).ToString());
+            return this.ToString(USAddressRecord.FieldDelimiter, RecordDelimiter.ToString());
         }
 
         public override string ToString()
@@ -99,7 +99,7 @@ namespace Norvatro.MailRoomToolKit.US
             
             string records = AddressRecordBlock;
 
-            string[] addressRecords = records.Split((char)30);
+            string[] addressRecords = records.Split(RecordDelimiter);
 
             foreach (string currentRecord in addressRecords)
             {
@@ -110,7 +110,7 @@ namespace Norvatro.MailRoomToolKit.US
 
                 USAddressRecord record = new USAddressRecord(fieldList);
 
-                string[] fields = currentRecord.Split((char)31);
+                string[] fields = currentRecord.Split(USAddressRecord.FieldDelimiter);
 
                 // Values are assigned by position: the i-th value goes to the i-th entry of
                 // fieldList, so the incoming string must use the same field order.

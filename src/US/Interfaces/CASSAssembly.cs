@@ -52,8 +52,8 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				// Sets the field and record delimiters to control characters 31 and 30 after
 				// PrepareTask. These must match the separators that the block classes use when
 				// they serialize records.
-				this.SetProperty(BlockDelimiters.FieldDelim,Convert.ToChar(31).ToString());
-				this.SetProperty(BlockDelimiters.RecordDelim,Convert.ToChar(30).ToString());
+				this.SetProperty(BlockDelimiters.FieldDelim,USAddressRecord.FieldDelimiter.ToString());
+				this.SetProperty(BlockDelimiters.RecordDelim,USAddressRecordBlock.RecordDelimiter.ToString());
 			}
 			catch (Exception e)
 			{

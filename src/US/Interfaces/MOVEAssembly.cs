@@ -39,8 +39,8 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				m_Impl.PrepareTask();
 				// Uses the same control-character delimiters, 31 and 30, as the CASS wrapper, so
 				// blocks serialize the same way for both.
-				this.SetProperty(BlockDelimiters.FieldDelim,Convert.ToChar(31).ToString());
-				this.SetProperty(BlockDelimiters.RecordDelim,Convert.ToChar(30).ToString());
+				this.SetProperty(BlockDelimiters.FieldDelim,USAddressRecord.FieldDelimiter.ToString());
+				this.SetProperty(BlockDelimiters.RecordDelim,USAddressRecordBlock.RecordDelimiter.ToString());
 			}
 			catch(Exception e)
 			{

@@ -54,8 +54,8 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				// values in force for later Send and Retrieve calls. Calling the engine's
 				// SetProperty before PrepareTask would leave the delimiters subject to whatever
 				// PrepareTask does.
-				this.SetProperty(BlockDelimiters.FieldDelim, '\u001F'.ToString());
-				this.SetProperty(BlockDelimiters.RecordDelim, '\u001E'.ToString());
+				this.SetProperty(BlockDelimiters.FieldDelim, USAddressRecord.FieldDelimiter.ToString());
+				this.SetProperty(BlockDelimiters.RecordDelim, USAddressRecordBlock.RecordDelimiter.ToString());
 			}
 			catch(Exception exc)
 			{
