@@ -112,7 +112,7 @@ namespace Norvatro.MailRoomToolKit.Implementation
 
             // Code 0 means none was given, so the subclass default is used; an explicit 0 cannot
             // be kept.
-            if (m_ResultCode == DEFAULT_ERROR_CODE) //0
+            if (m_ResultCode == DEFAULT_ERROR_CODE)
             {
                 // This is a virtual call from the base constructor, so the override runs before
                 // the subclass constructor body.

@@ -92,9 +92,7 @@ namespace Norvatro.MailRoomToolKit.US
         /// <returns></returns>
         protected override string ResultCodeToString(int resultCode)
         {
-            // The default code gets a fixed name so it reads the same whether or not USResultCode
-            // defines it.
-            if(resultCode == unchecked((int)0x80040400))
+            if(resultCode == (int)USResultCode.E_MRTK_GENERAL_FAIL)
 				return "E_MRTK_GENERAL_FAIL";
 			
             // An int not defined in USResultCode formats as its number, and negative HRESULTs
@@ -114,9 +112,7 @@ namespace Norvatro.MailRoomToolKit.US
         /// <returns></returns>
         protected override int GetDefaultResultCode()
         {
-            // This must stay equal to the value checked in ResultCodeToString, or the
-            // general-failure name is lost.
-            return unchecked((int)0x80040400);
+            return (int)USResultCode.E_MRTK_GENERAL_FAIL;
         }
 	}
 }
