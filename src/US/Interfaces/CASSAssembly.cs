@@ -23,7 +23,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 		/// and RetrieveReviewed are parsed with the same layout. It stays null until that property
 		/// is set.
 		/// </summary>
-		private	USAddressFieldList			m_outputFieldList;
+		private	USAddressFieldList			m_protectedFieldList;
 
 
 
@@ -177,7 +177,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 							throw new ArgumentException
 								("Argument must of of type 'USAddressFieldList'","val");
 						}
-						m_outputFieldList = fields;
+						m_protectedFieldList = fields;
 						val = fields.ToStringForCOM();
 						break;
 					case (int)USProperties.CASS.OutputAddressFieldList:
@@ -247,7 +247,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				string outputSTR = addressBlock.ToStringForCOM();
 				string result = m_Impl.UpdateV(outputSTR);
 				USAddressRecordBlock results = new USAddressRecordBlock();
-				results.Load(result,m_outputFieldList);
+				results.Load(result,m_protectedFieldList);
 				return results;
 			
 			}
@@ -265,7 +265,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 			{
 				string result = m_Impl.RetrieveReviewedV();
 				USAddressRecordBlock results = new USAddressRecordBlock();
-				results.Load(result,m_outputFieldList);
+				results.Load(result,m_protectedFieldList);
 				return results;
 			}
 			catch (Exception e)

@@ -17,7 +17,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 		/// Kept so that Retrieve can parse its result. It is set only through
 		/// ProtectedDataFieldList and is null before that.
 		/// </summary>
-		private USAddressFieldList			m_outputFieldList;
+		private USAddressFieldList			m_protectedFieldList;
 
         public MOVEAssembly()
         {
@@ -76,7 +76,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 						fields = val as USAddressFieldList;
 						if (fields == null)
 							throw new ArgumentException("Argument must of of type 'USAddressFieldList'","val");
-						m_outputFieldList = fields;
+						m_protectedFieldList = fields;
 						val = fields.ToStringForCOM();
 						break;
 					case (int)USProperties.CASS.OutputAddressFieldList:
@@ -219,7 +219,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 			{
 				string result = m_Impl.Retrieve();
 				USAddressRecordBlock block = new USAddressRecordBlock();
-				block.Load(result,m_outputFieldList);
+				block.Load(result,m_protectedFieldList);
 			
 				return block;
 			}

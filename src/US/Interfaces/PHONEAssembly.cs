@@ -20,9 +20,8 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
         {
             try
             {
-                // This variable is named name_guid but holds the phone component's class ID.
-                System.Guid name_guid = new Guid("FB2D180B-46CE-46df-9ABB-1AA3A918CA90");
-                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSPhone)Activator.CreateInstance(Util.GetTypeFromCLSID(name_guid));
+                System.Guid phone_guid = new Guid("FB2D180B-46CE-46df-9ABB-1AA3A918CA90");
+                m_Impl = (Norvatro.MailRoomToolKit.US.Implementation.IMRTKUSPhone)Activator.CreateInstance(Util.GetTypeFromCLSID(phone_guid));
             }
             catch(Exception e)
             {
