@@ -88,8 +88,7 @@ namespace Norvatro.MailRoomToolKit.Implementation
 		/// </param>
 		public void Set(object idField, object toAdd)
 		{
-			string valueToAdd = toAdd.ToString();
-			Set(idField, (MRTKField)valueToAdd); 
+			Set(idField, (MRTKField)toAdd.ToString()); 
 		}
 
 		/// <summary>
@@ -109,7 +108,7 @@ namespace Norvatro.MailRoomToolKit.Implementation
 			MRTKField retValue = m_fieldsForAddress[fieldID] as MRTKField;
 			if (retValue != null)
 			{
-				return (string)retValue; 
+				return retValue; 
 			}
 			return "";
 		}

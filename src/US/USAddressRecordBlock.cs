@@ -92,12 +92,10 @@ namespace Norvatro.MailRoomToolKit.US
             return ToString(',', Environment.NewLine);
         }
 
-        internal void Load(string AddressRecordBlock, USAddressFieldList fieldList)
+        internal void Load(string records, USAddressFieldList fieldList)
         {
             // Load replaces the block's contents; it does not append to them.
             this.Clear();
-            
-            string records = AddressRecordBlock;
 
             string[] addressRecords = records.Split(RecordDelimiter);
 

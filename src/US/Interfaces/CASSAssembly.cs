@@ -244,8 +244,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 			
 				if (addressBlock==null) throw new ArgumentNullException("addressBlock");
 			
-				string outputSTR = addressBlock.ToStringForCOM();
-				string result = m_Impl.UpdateV(outputSTR);
+				string result = m_Impl.UpdateV(addressBlock.ToStringForCOM());
 				USAddressRecordBlock results = new USAddressRecordBlock();
 				results.Load(result,m_protectedFieldList);
 				return results;

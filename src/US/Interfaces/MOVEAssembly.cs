@@ -165,8 +165,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 			try
 			{ 
 				if (addressBlock==null) throw new ArgumentNullException("addressBlock");
-				string outputSTR = addressBlock.ToStringForCOM();
-				m_Impl.Send(outputSTR);
+				m_Impl.Send(addressBlock.ToStringForCOM());
 
 			}
 			catch (Exception e)
@@ -198,8 +197,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 		{
 			try
 			{
-				bool result = m_Impl.DoProcessEx();
-				return result;
+				return m_Impl.DoProcessEx();
 			}
 			catch (Exception e)
 			{

@@ -237,8 +237,7 @@ namespace Norvatro.MailRoomToolKit.US.Interfaces
 				}
 				// The block is serialised with ToStringForCOM. It depends on the delimiters that
 				// PrepareTask set on the engine.
-				string addressBlockString = addressBlock.ToStringForCOM();
-				this.m_Impl.SendV(addressBlockString);
+				this.m_Impl.SendV(addressBlock.ToStringForCOM());
 			}
 			catch(Exception exc)
 			{
