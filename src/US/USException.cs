@@ -92,9 +92,6 @@ namespace Norvatro.MailRoomToolKit.US
         /// <returns></returns>
         protected override string ResultCodeToString(int resultCode)
         {
-            if(resultCode == (int)USResultCode.E_MRTK_GENERAL_FAIL)
-				return "E_MRTK_GENERAL_FAIL";
-			
             // An int not defined in USResultCode formats as its number, and negative HRESULTs
             // start with '-'. Those are shown as hex instead; for example -2147220479 becomes
             // "0x80040401".
